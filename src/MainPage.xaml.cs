@@ -15,7 +15,7 @@ namespace SilverlightApplication47
             // InitializeComponent must run first, because it creates gridView from the XAML;
             // before it the field is null.
             InitializeComponent();
-            this.gridView.ItemsSource = (GetGridItems(50));
+            this.gridView.ItemsSource = GetGridItems(50);
         }
 
         /// <summary>
