@@ -43,7 +43,7 @@ namespace SilverlightApplication47
                     countInt = counter * 2,
                     randomPrice = Convert.ToInt32(counter * randomPriceGenerator.NextDouble()),
                     arrivalDT = DateTime.Today.AddDays(-counter),
-                    onTime = counter % 2 == 1 ? true : false,
+                    onTime = counter % 2 == 1,
                 };
 
                 dataItemList.Add(dataItem);
